@@ -14,6 +14,7 @@ public partial class Default : System.Web.UI.Page
     protected RadioButton RadioButton2;
     protected SqlDataSource shippersDataSource;
     protected Label messageLabel;
+    protected RadGrid shippersGrid;
 
     protected override void OnInit(EventArgs e)
     {
